@@ -11,6 +11,7 @@ namespace FuzzyValuesLegendCreator
         [STAThread]
         static void Main()
         {
+            Costura.AssemblyLoader.Attach();
             // Both settings must be applied before the first form is created.
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
