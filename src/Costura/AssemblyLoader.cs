@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.Globalization;
 using System.IO;
@@ -17,7 +18,7 @@ namespace Costura
         /// Names that resolved to nothing. It is checked first, so a repeated request skips the
         /// domain scan and the resource reads.
         /// </summary>
-        static Dictionary<string, bool> nullCache = new Dictionary<string, bool>();
+        static ConcurrentDictionary<string, bool> nullCache = new ConcurrentDictionary<string, bool>();
         static Dictionary<string, string> assemblyNames = new Dictionary<string, string>();
         static Dictionary<string, string> symbolNames = new Dictionary<string, string>();
 
@@ -146,7 +147,7 @@ namespace Costura
             {
                 // This is recorded before the fallback below, so every later request for this
                 // exact name returns null without another attempt.
-                nullCache.Add(assemblyName, true);
+                nullCache.TryAdd(assemblyName, true);
 
                 // Flags must equal Retargetable exactly; if other flags are set too, this branch
                 // is skipped.
