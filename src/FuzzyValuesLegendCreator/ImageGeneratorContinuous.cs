@@ -55,8 +55,8 @@ namespace FuzzyValuesLegendCreator
             {
                 for (int i = 0; i < this.size; i++)
                 {
-                    hue = getHue((double)j / (double)this.size);
-                    luminosity = getLuminosity((double)i/ (double)this.size);
+                    hue = getHue((double)j / this.size);
+                    luminosity = getLuminosity((double)i/ this.size);
                     HSLColor col = new HSLColor(hue, this.saturation, luminosity);
                     // Each call draws into the same Bitmap.
                     this.bmp.SetPixel(i,j,col);

@@ -99,7 +99,7 @@ namespace FuzzyValuesLegendCreator
             for (int i = 0; i <= this.hueCat; i++)
             {
                 // Equal bands over 0..1, e.g. hueCat 4 gives 0, 0.25, 0.5, 0.75, 1.
-                this.hueBreaks[i] = (double)i / (double)hueCat;
+                this.hueBreaks[i] = (double)i / hueCat;
             }
         }
 
@@ -108,7 +108,7 @@ namespace FuzzyValuesLegendCreator
             this.lumBreaks = new double[this.lumCat + 1];
             for (int i = 0; i <= this.lumCat; i++)
             {
-                this.lumBreaks[i] = (double)i / (double)lumCat;
+                this.lumBreaks[i] = (double)i / lumCat;
             }
         }
 
@@ -154,8 +154,8 @@ namespace FuzzyValuesLegendCreator
                 {
                     // Row j chooses the hue and column i the lightness; ratios here stay in [0,
                     // 1). The same Bitmap is redrawn on every call.
-                    hue = getHue((double)j / (double)this.size);
-                    luminosity = getLuminosity((double)i / (double)this.size);
+                    hue = getHue((double)j / this.size);
+                    luminosity = getLuminosity((double)i / this.size);
                     HSLColor col = new HSLColor(hue, this.saturation, luminosity);
                     this.bmp.SetPixel(i, j, col);
                 }
