@@ -41,13 +41,13 @@ namespace FuzzyValuesLegendCreator
             this.bmp = new Bitmap(size,size);
             // The breaks and level arrays must be built here, because getHue and getLuminosity
             // index into them directly.
-            getHueBreaks();
-            getLightnessBreaks();
-            getHues();
-            getLuminosities();
+            calculateHueBreaks();
+            calculateLightnessBreaks();
+            calculateHues();
+            calculateLuminosities();
         }
 
-        void getHues()
+        void calculateHues()
         {
             this.hues = new double[this.hueCat];
             if(this.hueCat==2)
@@ -66,7 +66,7 @@ namespace FuzzyValuesLegendCreator
             }
         }
 
-        void getLuminosities()
+        void calculateLuminosities()
         {
             this.luminosities = new double[this.lumCat];
             if(this.lumCat == 2)
@@ -93,7 +93,7 @@ namespace FuzzyValuesLegendCreator
             }
         }
 
-        void getHueBreaks()
+        void calculateHueBreaks()
         {
             this.hueBreaks = new double[hueCat + 1];
             for (int i = 0; i <= this.hueCat; i++)
@@ -103,7 +103,7 @@ namespace FuzzyValuesLegendCreator
             }
         }
 
-        void getLightnessBreaks()
+        void calculateLightnessBreaks()
         {
             this.lumBreaks = new double[this.lumCat + 1];
             for (int i = 0; i <= this.lumCat; i++)
